@@ -8,9 +8,10 @@ static class Program {
 
   static void Main() {
     var value = new SWIGTYPE_p_long_double(malloc(16), false);
-    memset(SWIGTYPE_p_long_double.getCPtr(value), 42, 16);
-    Console.WriteLine(Marshal.ReadByte(SWIGTYPE_p_long_double.getCPtr(value).Handle));
-    free(SWIGTYPE_p_long_double.getCPtr(value));
+    var handle = SWIGTYPE_p_long_double.getCPtr(value);
+    memset(handle, 42, 16);
+    Console.WriteLine(Marshal.ReadByte(handle.Handle));
+    free(handle);
     Console.WriteLine(SWIGTYPE_p_long_double.getCPtr(null).Handle);
   }
 }
